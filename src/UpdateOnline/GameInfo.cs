@@ -1,0 +1,33 @@
+namespace UpdateOnline
+{
+	internal partial class GameInfo
+	{
+		public object name;
+		public object gametype;
+		public object des;
+		public object ip;
+		public object port;
+		public object needlogin;
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override string ToString()
+		{
+			return (string)ConcatParts(name, eYO1TM7iGlKLL86lCw.empvh6dZSo5pSUG8BZ.eF0YZf0gO(2746), des, eYO1TM7iGlKLL86lCw.empvh6dZSo5pSUG8BZ.eF0YZf0gO(2752));
+		}
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public GameInfo()
+		{
+			InitializeRuntime();
+			wMxEECLvpBbC9sfmJPR(this);
+		}
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		internal static object ConcatParts(object first, object second, object third, object fourth)
+		{
+			return string.Concat((string)first, (string)second, (string)third, (string)fourth);
+		}
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		internal static void InitializeRuntime()
+		{
+			eJnHnFFEpEmlCQmkVB.eWK97ZHZd8El3E8K9m.U7CuFOUz6Xg8F();
+		}
+	}
+}
