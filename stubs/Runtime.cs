@@ -1,10 +1,10 @@
 // Stands in for the obfuscator's runtime: string table, start-up call, constructor proxy.
-namespace eYO1TM7iGlKLL86lCw
+namespace UpdateOnline
 {
-	internal static class empvh6dZSo5pSUG8BZ
+	internal static class StringTable
 	{
 		static readonly System.Collections.Generic.Dictionary<int, string> strings = new() { [2746] = "(", [2752] = ")" };
-		internal static string eF0YZf0gO(int offset) => strings[offset];
+		internal static string Get(int offset) => strings[offset];
 	}
 }
 namespace eJnHnFFEpEmlCQmkVB
