@@ -27,7 +27,7 @@ namespace UpdateOnline
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void InitializeRuntime()
 		{
-			eJnHnFFEpEmlCQmkVB.eWK97ZHZd8El3E8K9m.U7CuFOUz6Xg8F();
+			Runtime.Initialize();
 		}
 	}
 }
