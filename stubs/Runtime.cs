@@ -12,6 +12,6 @@ namespace UpdateOnline
 	}
 	internal partial class GameInfo
 	{
-		internal static void wMxEECLvpBbC9sfmJPR(object instance) { }
+		internal static void ConstructorProxy(object instance) { }
 	}
 }

@@ -17,7 +17,7 @@ namespace UpdateOnline
 		public GameInfo()
 		{
 			InitializeRuntime();
-			wMxEECLvpBbC9sfmJPR(this);
+			ConstructorProxy(this);
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static object ConcatParts(object first, object second, object third, object fourth)
